@@ -1,0 +1,10 @@
+namespace GenericProfile
+{
+    public class Logger
+    {
+    }
+
+    public class URLMessage
+    {
+    }
+}
